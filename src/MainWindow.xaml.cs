@@ -72,7 +72,7 @@ namespace ECO
                 Environment.Exit(0);
             }
 
-            LanguageCenter lan = new LanguageCenter();
+            LanguageCenterGreen lan = new LanguageCenterGreen();
             // inip must exist before checkSupport, which reads the VGA BIOS version from it.
             inip = new IniProcessor();
             checkSupport();
@@ -433,6 +433,7 @@ namespace ECO
             {
                 m_MBV = oReturn["SMBIOSBIOSVersion"].ToString();
             }
+            TransBIOSVer();
 
             // vga
             q = new SelectQuery("Win32_VideoController");

@@ -5,6 +5,11 @@ namespace ECO
 {
     #region Other
     /// <summary>
+    /// What PipeServer hands each message it receives to.
+    /// </summary>
+    public delegate void DelegateMessage(string message);
+
+    /// <summary>
     /// Listens on an inbound, single-instance named pipe. Each connection delivers one message, and
     /// then a fresh pipe is created to wait for the next caller.
     /// </summary>

@@ -7,6 +7,15 @@ namespace ECO
     #region Class level class
     #region Other
     /// <summary>
+    /// How an item is shown: a check, a choice or a number box.
+    /// </summary>
+    public enum ControlType
+    {
+        CKB,
+        COMBO,
+        TEXT
+    }
+    /// <summary>
     /// 單一Power control Item
     /// </summary>
     /// 

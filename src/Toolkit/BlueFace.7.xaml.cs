@@ -5,7 +5,6 @@ using System.Windows.Controls;
 
 using System.IO.Ports;
 using System.Windows.Threading;
-using ECO.Common;
 
 namespace ECO.Toolkit
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ECO_Center;
 
 namespace ECO.Toolkit.MB
 {
