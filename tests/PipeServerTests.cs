@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.IO.Pipes;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace ECO.Tests
+{
+    public class PipeServerTests
+    {
+        /// <summary>
+        /// A caller that meets the pipe between two listens tries again.
+        /// </summary>
+        private static void Send(string pipeName, string text)
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    using (NamedPipeClientStream client = new NamedPipeClientStream(".", pipeName, PipeDirection.Out))
+                    {
+                        client.Connect(5000);
+                        byte[] data = Encoding.Unicode.GetBytes(text);
+                        client.Write(data, 0, data.Length);
+                        return;
+                    }
+                }
+                catch (IOException) when (attempt < 50)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+        }
+
+        [Fact]
+        public void EachCallerDeliversOneMessage()
+        {
+            string pipeName = "eco-test-" + Guid.NewGuid().ToString("N");
+            TaskCompletionSource<string> first = new TaskCompletionSource<string>();
+            TaskCompletionSource<string> second = new TaskCompletionSource<string>();
+            PipeServer server = new PipeServer();
+            server.PipeMessage += message =>
+            {
+                if (!first.TrySetResult(message))
+                    second.TrySetResult(message);
+            };
+            server.Listen(pipeName);
+
+            Send(pipeName, "show");
+            Assert.True(first.Task.Wait(5000));
+            // The whole buffer is decoded, so the text is followed by what the buffer held.
+            Assert.StartsWith("show\0", first.Task.Result);
+
+            // After a message the server listens again under the same name. A message sent while
+            // the old instance closes is lost, so the caller sends until one arrives.
+            for (int attempt = 0; attempt < 50 && !second.Task.IsCompleted; attempt++)
+            {
+                Send(pipeName, "exit");
+                second.Task.Wait(100);
+            }
+            Assert.True(second.Task.IsCompleted);
+            Assert.StartsWith("exit\0", second.Task.Result);
+        }
+    }
+}
