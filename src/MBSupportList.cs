@@ -40,11 +40,16 @@ namespace ECO
             switch (mb)
             {
                 case "MS-7817_5":
-                case "MS-7817_7":
                     // MS_7817.SetDown order
                     Type = "green";
                     list = new List<string> { CPUFan, "System fan", "HDD LED", "Power LED", "ECO button LED", "LAN port LED",
                         "Audio ports", "HDMI / DVI / D-Sub ports", "LAN port", "PCI slot" };
+                    break;
+                case "MS-7817_7":
+                    // MS_7817_7.SetDown order
+                    Type = "green";
+                    list = new List<string> { CPUFan, "System fan", "HDD LED", "Power LED", "LAN port LED", "Audio ports",
+                        "HDMI / DVI / D-Sub ports", "USB ports", "LAN port", "PCI slot" };
                     break;
                 case "MS-7881":
                 case "MS-7881_2":

@@ -142,6 +142,10 @@ namespace ECO
             // Every exit path below sends WM_SET_THREAD_STOP to balance this start.
             cli.Execute(ServiceCommand.WM_SET_THREAD_START);
 
+            // Must come before the FindResource calls below. FindResource throws when a key is not
+            // found.
+            Application.Current.Resources.Source = new Uri("pack://application:,,,/Resource/UIResource.xaml");
+
             if (IsGreen)
             {
                 // load ini
@@ -217,10 +221,6 @@ namespace ECO
             Canvas.SetTop(top_mode, 0);
             Canvas_Main.Children.Add(top_mode);
             top_mode.Visibility = Visibility.Hidden;
-
-            // Must come before the FindResource calls below. FindResource throws when a key is not
-            // found.
-            Application.Current.Resources.Source = new Uri("pack://application:,,,/Resource/UIResource.xaml");
 
             m_info = new Button();
             m_info.Width = 25;

@@ -38,8 +38,9 @@ namespace ECO.Tests
 
             Assert.Equal("green", support.Type);
             Assert.Equal(10, parts.Count);
-            Assert.Equal("CPU fan", parts[0]);
-            Assert.Equal("PCI slot", parts[9]);
+            // MS_7817_7.SetDown: 5 is the LAN port LED, 8 the USB ports.
+            Assert.Equal("LAN port LED", parts[4]);
+            Assert.Equal("USB ports", parts[7]);
         }
 
         [Theory]
