@@ -20,20 +20,14 @@ namespace ECO.Toolkit
         private static readonly string[] m_modes = { "none", "eco", "lounge", "server" };
         /// <summary>
         /// Parts each mode keeps powered ('1'), by part number 1 to 10. The fans (1, 2) and the
-        /// ports (7 to 10: display, USB, LAN, PCI on either board) stay on; the modes differ in
-        /// the LEDs.
+        /// ports (7 to 10 on both boards) stay on; the modes differ in parts 3 to 6, the LEDs
+        /// (and the audio ports on MS-7817_7).
         /// </summary>
         private static readonly string[] m_presets = { null, "1100001111", "1101001111", "1110011111" };
 
-        private static readonly DependencyPropertyKey ModeChangePropertyKey = DependencyProperty.RegisterReadOnly(
-            "ModeChange", typeof(string), typeof(GreenCutPowerControl), new PropertyMetadata("none"));
-        public static readonly DependencyProperty ModeChangeProperty = ModeChangePropertyKey.DependencyProperty;
-        private static readonly DependencyPropertyKey ModeChangeApplyPropertyKey = DependencyProperty.RegisterReadOnly(
-            "ModeChangeApply", typeof(string), typeof(GreenCutPowerControl), new PropertyMetadata("none"));
-        public static readonly DependencyProperty ModeChangeApplyProperty = ModeChangeApplyPropertyKey.DependencyProperty;
-        private static readonly DependencyPropertyKey ModeChangeFanApplyPropertyKey = DependencyProperty.RegisterReadOnly(
-            "ModeChangeFanApply", typeof(string), typeof(GreenCutPowerControl), new PropertyMetadata("none"));
-        public static readonly DependencyProperty ModeChangeFanApplyProperty = ModeChangeFanApplyPropertyKey.DependencyProperty;
+        private static readonly DependencyPropertyKey ModeChangePropertyKey = RegisterMode("ModeChange");
+        private static readonly DependencyPropertyKey ModeChangeApplyPropertyKey = RegisterMode("ModeChangeApply");
+        private static readonly DependencyPropertyKey ModeChangeFanApplyPropertyKey = RegisterMode("ModeChangeFanApply");
 
         private LanguageCenterGreen lan;
         private Mainboard m_board;
@@ -60,15 +54,23 @@ namespace ECO.Toolkit
 
         public string ModeChange
         {
-            get { return (string)GetValue(ModeChangeProperty); }
+            get { return (string)GetValue(ModeChangePropertyKey.DependencyProperty); }
         }
         public string ModeChangeApply
         {
-            get { return (string)GetValue(ModeChangeApplyProperty); }
+            get { return (string)GetValue(ModeChangeApplyPropertyKey.DependencyProperty); }
         }
         public string ModeChangeFanApply
         {
-            get { return (string)GetValue(ModeChangeFanApplyProperty); }
+            get { return (string)GetValue(ModeChangeFanApplyPropertyKey.DependencyProperty); }
+        }
+
+        /// <summary>
+        /// A mode notice: "eco", "lounge", "server" or "none".
+        /// </summary>
+        private static DependencyPropertyKey RegisterMode(string name)
+        {
+            return DependencyProperty.RegisterReadOnly(name, typeof(string), typeof(GreenCutPowerControl), new PropertyMetadata("none"));
         }
 
         /// <summary>

@@ -19,7 +19,6 @@ namespace ECO.Toolkit
         #region Variables
         private static readonly DependencyPropertyKey ModeChangePropertyKey = DependencyProperty.RegisterReadOnly(
             "ModeChange", typeof(string), typeof(GreenPowerManagementControl), new PropertyMetadata(""));
-        public static readonly DependencyProperty ModeChangeProperty = ModeChangePropertyKey.DependencyProperty;
 
         private readonly string m_path = AppDomain.CurrentDomain.BaseDirectory + "PowerManagement.xml";
         private XmlDocument m_doc;
@@ -43,7 +42,7 @@ namespace ECO.Toolkit
 
         public string ModeChange
         {
-            get { return (string)GetValue(ModeChangeProperty); }
+            get { return (string)GetValue(ModeChangePropertyKey.DependencyProperty); }
         }
 
         public GreenPowerManagementControl(string mb)
