@@ -130,8 +130,8 @@ namespace ECO.Toolkit
         {
             for (int i = 0; i < m_listCKB.Count; i++)
             {
-                // A part never saved has not been cut.
-                SetPart(i, inip.getKeyValue("CTRL_STATUS", "Control" + (i + 1).ToString(), "1") == "1");
+                // A missing key reads as off, as MainWindow and the blue face read it.
+                SetPart(i, inip.getKeyValue("CTRL_STATUS", "Control" + (i + 1).ToString(), "0") == "1");
             }
             ShowMode(SavedMode());
         }
