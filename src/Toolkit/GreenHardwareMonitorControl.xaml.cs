@@ -16,6 +16,13 @@ using Microsoft.Win32;
 namespace ECO.Toolkit
 {
     /// <summary>
+    /// Kinds of board that need fan handling of their own; no board here does.
+    /// </summary>
+    public enum SPECIAL_MB_TYPE
+    {
+        NORMAL
+    }
+    /// <summary>
     /// One instance is passed to every fan panel, so a value written by one fan is seen by all.
     /// </summary>
     public class MOTHERBOARD_VARIABLE

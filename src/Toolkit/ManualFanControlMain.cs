@@ -108,7 +108,8 @@ namespace ECO.Toolkit
 					return null;
 				};
 
-			// Restores the saved step and sends it to the service as soon as the control is built.
+			// Restores the saved step without saving or sending it: the move callback reaches m_apply
+			// before it exists, initialFanData swallows that, and the stored mode is kept.
 			initialFanData();
 
 			if (motherboard_variable.Show_Name.IndexOf("CPU") > -1)
