@@ -16,7 +16,8 @@ using Microsoft.Win32;
 namespace ECO.Toolkit
 {
     /// <summary>
-    /// Kinds of board that need fan handling of their own; no board here does.
+    /// The board kind in MOTHERBOARD_VARIABLE.mb_type. Nothing sets or reads it, so every board
+    /// stays NORMAL.
     /// </summary>
     public enum SPECIAL_MB_TYPE
     {

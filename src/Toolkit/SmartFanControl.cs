@@ -56,12 +56,13 @@ namespace ECO.Toolkit
             Content = m_canvas;
 
             MouseMove += SmartFanControl_MouseMove;
-            MouseLeftButtonUp += (s, e) =>
+            MouseLeftButtonUp += (s, e) => ReleaseMouseCapture();
+            // Letting go, or losing the mouse any other way, ends the drag.
+            LostMouseCapture += (s, e) =>
             {
                 if (m_drag < 0)
                     return;
                 m_drag = -1;
-                ReleaseMouseCapture();
                 if (CustomDataContextCallback2 != null)
                     CustomDataContextCallback2();
             };
