@@ -16,6 +16,14 @@ using Microsoft.Win32;
 namespace ECO.Toolkit
 {
     /// <summary>
+    /// The board kind in MOTHERBOARD_VARIABLE.mb_type. Nothing sets or reads it, so every board
+    /// stays NORMAL.
+    /// </summary>
+    public enum SPECIAL_MB_TYPE
+    {
+        NORMAL
+    }
+    /// <summary>
     /// One instance is passed to every fan panel, so a value written by one fan is seen by all.
     /// </summary>
     public class MOTHERBOARD_VARIABLE

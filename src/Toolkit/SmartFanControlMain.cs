@@ -395,8 +395,8 @@ namespace ECO.Toolkit
         }
 
         /// <summary>
-        /// Only moves the handles. It neither saves nor signals the service, unlike
-        /// m_default_Click.
+        /// Moves the handles, saves the curve and signals the service. Unlike m_default_Click it
+        /// raises no mode change: the preset belongs to the mode just applied.
         /// </summary>
         public void ModeSetFan(int min, int smin, int smax, int max, int low, int slow, int shigh, int high)
         {
@@ -404,6 +404,7 @@ namespace ECO.Toolkit
             m_smart.SetPositionForMin_2Value(slow, smin, "CPU", false, false);
             m_smart.SetPositionForMax_2Value(shigh, smax, "CPU", false, false);
             m_smart.SetPositionForMaxValue(high, max, "CPU", false, false);            
+            CallSetSmartFan();
         }
 
         /// <summary>
