@@ -113,8 +113,10 @@ namespace ECO.Toolkit
                 m_listchecked.Add(false);
             }
 
-            m_info.Text = lan.OperatingSystem + ": " + m_OS + "\n" + lan.MotherboardModel + ": " + m_Market + "\n" + lan.MotherboardBIOS + ": " + m_MBV
-                + "\n" + lan.GraphicsCardModel + ": " + m_VGA + "\n" + lan.GraphicsCardBIOS + ": " + m_VGAV;
+            GreenInfoRTB info = new GreenInfoRTB(m_OS, m_Market, m_MBV, m_VGA, m_VGAV);
+            Canvas.SetLeft(info, 30);
+            Canvas.SetTop(info, 620);
+            Canvas_Main.Children.Add(info);
 
             GetGPIOControl();
 

@@ -2,7 +2,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using System.Windows.Media.Imaging;
 using Microsoft.Research.DynamicDataDisplay.Charts.Axes;
 using Microsoft.Research.DynamicDataDisplay.DataSources;
 using Microsoft.Research.DynamicDataDisplay.PointMarkers;
@@ -117,7 +116,7 @@ namespace Microsoft.Research.DynamicDataDisplay
     }
 
     /// <summary>
-    /// The plotter's right-click menu, which copies the chart as a picture.
+    /// The plotter's right-click menu.
     /// </summary>
     public class DefaultContextMenu
     {
@@ -126,15 +125,7 @@ namespace Microsoft.Research.DynamicDataDisplay
         internal DefaultContextMenu(ChartPlotter plotter)
         {
             m_plotter = plotter;
-            MenuItem copy = new MenuItem { Header = "Copy" };
-            copy.Click += (s, e) =>
-            {
-                RenderTargetBitmap bitmap = new RenderTargetBitmap((int)plotter.ActualWidth, (int)plotter.ActualHeight, 96, 96, PixelFormats.Pbgra32);
-                bitmap.Render(plotter);
-                Clipboard.SetImage(bitmap);
-            };
             plotter.ContextMenu = new ContextMenu();
-            plotter.ContextMenu.Items.Add(copy);
         }
 
         public void Remove()
