@@ -76,7 +76,7 @@ namespace ECO.Toolkit
                     case ControlType.COMBO:
                         ComboBox cmb = new ComboBox();
                         cmb.Width = 120;
-                        foreach (string option in item.GetAttribute("Options").Split(','))
+                        foreach (string option in Options(item))
                         {
                             cmb.Items.Add(OptionText(option));
                         }
@@ -128,7 +128,7 @@ namespace ECO.Toolkit
                         ((CheckBox)ctrl).IsChecked = value == "1";
                         break;
                     case ControlType.COMBO:
-                        ((ComboBox)ctrl).SelectedIndex = Array.IndexOf(item.GetAttribute("Options").Split(','), value);
+                        ((ComboBox)ctrl).SelectedIndex = Array.IndexOf(Options(item), value);
                         break;
                     default:
                         ((TextBox)ctrl).Text = value;
@@ -154,7 +154,7 @@ namespace ECO.Toolkit
                         pm.SetValue = ((CheckBox)ctrl).IsChecked == true ? "1" : "0";
                         break;
                     case ControlType.COMBO:
-                        pm.SetValue = item.GetAttribute("Options").Split(',')[((ComboBox)ctrl).SelectedIndex];
+                        pm.SetValue = Options(item)[((ComboBox)ctrl).SelectedIndex];
                         break;
                     default:
                         // Kept within Min..Max; text that is no number counts as 0.
@@ -184,6 +184,14 @@ namespace ECO.Toolkit
         private XmlElement Item(PMControl pm)
         {
             return m_doc.DocumentElement[pm.TagName];
+        }
+
+        /// <summary>
+        /// A COMBO item's choices, in the order its ComboBox lists them.
+        /// </summary>
+        private static string[] Options(XmlElement item)
+        {
+            return item.GetAttribute("Options").Split(',');
         }
 
         /// <summary>
