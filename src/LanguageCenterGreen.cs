@@ -683,8 +683,8 @@ Czy chcesz zrestartować system teraz?";
                         Apply = "Zastosuj";
 
 
-                        ON = "Wyłącz";
-                        OFF = "Włącz ";
+                        ON = "Włącz ";
+                        OFF = "Wyłącz";
                         Auto = "Automatyczny";
                         Enabled = "Włączone";
                         Disanled = "Wyłączone";

@@ -316,14 +316,13 @@ namespace ECO
             if (IsGreen==true)
             {
                 notifyIcon.Text = "PELRAVEL ECO Center Pro";
-                // These icons load by relative file path, which resolves against the current
-                // working directory, not from pack resources.
-                notifyIcon.Icon = new System.Drawing.Icon("ECO Center Pro.ico");
+                // These icons load from files in the program's folder, not from pack resources.
+                notifyIcon.Icon = new System.Drawing.Icon(AppDomain.CurrentDomain.BaseDirectory + "ECO Center Pro.ico");
             }
             else
             {
                 notifyIcon.Text = "PELRAVEL ECO Center";
-                notifyIcon.Icon = new System.Drawing.Icon("ECO Center.ico");
+                notifyIcon.Icon = new System.Drawing.Icon(AppDomain.CurrentDomain.BaseDirectory + "ECO Center.ico");
             }
             notifyIcon.Visible = true;
             notifyIcon.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(notifyIcon_MouseDoubleClick);
@@ -376,16 +375,15 @@ namespace ECO
             {
                 tmp_product = oReturn["Product"].ToString();
                 m_Market = tmp_product;
-                // Takes the text between the parentheses and keeps its first seven characters,
-                // e.g. "X (MS-7885)" gives "MS-7885". That needs at least seven characters inside.
-                // Without "(", m_MB stays "".
+                // Takes the text between the parentheses and keeps up to its first seven
+                // characters, e.g. "X (MS-7885)" gives "MS-7885". Without "(", m_MB stays "".
                 index = tmp_product.IndexOf("(");
 
                 index_end = tmp_product.IndexOf(")");
                 if (index >= 0)
                 {
                     tmp_product = tmp_product.Substring(index + 1, index_end - index - 1);
-                    mb_name = tmp_product.Substring(0, 7);//ms-7xxx                         
+                    mb_name = tmp_product.Substring(0, Math.Min(7, tmp_product.Length));//ms-7xxx                         
                 }
 
                 tmp_ver = oReturn["Version"].ToString();

@@ -55,14 +55,12 @@ namespace ECO
                 // The async wait has to be completed before the stream can be read.
                 pipeServer.EndWaitForConnection(iar);
 
-                // Create a buffer for the message.
-                byte[] buffer = new byte[255];
+                // Create a buffer for the message. An even size holds whole UTF-16 characters.
+                byte[] buffer = new byte[256];
 
-                // Read it in and convert it to a string.
-                pipeServer.Read(buffer, 0, 255);
-                // The whole 255-byte buffer is decoded as UTF-16, including any bytes that Read
-                // left at zero.
-                string message = System.Text.Encoding.Unicode.GetString(buffer, 0, buffer.Length);
+                // Read it in and convert it to a string. Only the bytes read are decoded.
+                int count = pipeServer.Read(buffer, 0, buffer.Length);
+                string message = System.Text.Encoding.Unicode.GetString(buffer, 0, count);
 
                 // Invoke the delegate method - 
                 PipeMessage.Invoke(message);
@@ -86,6 +84,10 @@ namespace ECO
             }
             catch
             {
+                // A failed read or a failing subscriber must not end the listening: the old
+                // instance is closed and a new one waits for the next caller.
+                ((System.IO.Pipes.NamedPipeServerStream)iar.AsyncState).Close();
+                Listen(_pipeName);
             }
         }
     }

@@ -50,8 +50,8 @@ namespace ECO.Tests
 
             Send(pipeName, "show");
             Assert.True(first.Task.Wait(5000));
-            // The whole buffer is decoded, so the text is followed by what the buffer held.
-            Assert.StartsWith("show\0", first.Task.Result);
+            // Only the bytes the caller wrote are decoded.
+            Assert.Equal("show", first.Task.Result);
 
             // After a message the server listens again under the same name. A message sent while
             // the old instance closes is lost, so the caller sends until one arrives.
@@ -61,7 +61,31 @@ namespace ECO.Tests
                 second.Task.Wait(100);
             }
             Assert.True(second.Task.IsCompleted);
-            Assert.StartsWith("exit\0", second.Task.Result);
+            Assert.Equal("exit", second.Task.Result);
+        }
+
+        [Fact]
+        public void ASubscriberThatThrowsDoesNotEndTheListening()
+        {
+            string pipeName = "eco-test-" + Guid.NewGuid().ToString("N");
+            int calls = 0;
+            TaskCompletionSource<string> second = new TaskCompletionSource<string>();
+            PipeServer server = new PipeServer();
+            server.PipeMessage += message =>
+            {
+                if (Interlocked.Increment(ref calls) == 1)
+                    throw new InvalidOperationException();
+                second.TrySetResult(message);
+            };
+            server.Listen(pipeName);
+
+            for (int attempt = 0; attempt < 50 && !second.Task.IsCompleted; attempt++)
+            {
+                Send(pipeName, "show");
+                second.Task.Wait(100);
+            }
+            Assert.True(second.Task.IsCompleted);
+            Assert.Equal("show", second.Task.Result);
         }
     }
 }

@@ -913,12 +913,11 @@ namespace ECO.Toolkit
 
         #region MS7881SetBIOSCheck
         /// <summary>
-        /// The bound 6 + 1 makes i run 4 to 6, and with 5 and 6 skipped only Control5 is compared.
-        /// MS7881RestartCheck runs to 7 and also reads Control8.
+        /// Same keys as MS7881RestartCheck: Control5 and Control8.
         /// </summary>
         private bool MS7881SetBIOSCheck()
         {
-            for (int i = 4; i < 6 + 1; i++)
+            for (int i = 4; i < 7 + 1; i++)
             {
                 if (i != 5 && i != 6)
                 {
@@ -934,11 +933,11 @@ namespace ECO.Toolkit
 
         #region MS7881_2SetBIOSCheck
         /// <summary>
-        /// Same range as MS7881SetBIOSCheck, so only Control5 is compared.
+        /// Same keys as MS7881SetBIOSCheck: Control5 and Control8.
         /// </summary>
         private bool MS7881_2SetBIOSCheck()
         {
-            for (int i = 4; i < 6 + 1; i++)
+            for (int i = 4; i < 7 + 1; i++)
             {
                 if (i != 5 && i != 6)
                 {

@@ -139,7 +139,8 @@ namespace ECO.Toolkit
 
         }
         /// <summary>
-        /// Each tagName must exist as a string value under regPath.
+        /// Each tagName is a string value under regPath. Until the service has written the key,
+        /// nothing changes; a value not written yet leaves its text as it is.
         /// </summary>
         public void UpdateInfo()
         {
@@ -148,12 +149,16 @@ namespace ECO.Toolkit
 
             RegistryKey hklm = Registry.LocalMachine;
             RegistryKey software = hklm.OpenSubKey(regPath);
+            if (software == null)
+                return;
 
             //UpdateInfo
             for (int i = 0; i < m_vlist.Count; i++)
             {
                 t = this.FindName(m_vlist[i].tagName) as TextBlock;
                 value = (string)software.GetValue(m_vlist[i].tagName);
+                if (value == null)
+                    continue;
                 // Registry text may end in a NUL with more after it; only the part before the
                 // first NUL is shown.
                 if (value.IndexOf("\0") > -1)
@@ -165,6 +170,8 @@ namespace ECO.Toolkit
             {
                 t = this.FindName(m_tlist[i].tagName) as TextBlock;
                 value = (string)software.GetValue(m_tlist[i].tagName);
+                if (value == null)
+                    continue;
                 if (value.IndexOf("\0") > -1)
                     value = value.Substring(0, value.IndexOf("\0"));
                 t.Text = value + "℃/";
@@ -177,11 +184,14 @@ namespace ECO.Toolkit
             {
                 t = this.FindName(m_rlist[i].tagName) as TextBlock;
                 value = (string)software.GetValue(m_rlist[i].tagName);
+                if (value == null)
+                    continue;
                 if (value.IndexOf("\0") > -1)
                     value = value.Substring(0, value.IndexOf("\0"));
                 t.Text = value;
                 t.Text += "rpm";
             }
+            software.Close();
         }
     }
 }

@@ -323,6 +323,7 @@ namespace ECO.Toolkit
 			if (registry == null)
 				return;
 			string speed = (string)registry.GetValue(m_fanRegPath);
+			registry.Close();
 			if (speed == null)
 				return;
 

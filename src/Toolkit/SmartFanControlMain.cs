@@ -145,7 +145,7 @@ namespace ECO.Toolkit
 
             m_smart.CustomDataContextCallback = () =>
             {
-                for (int num = 0; num < cpufan_data.Count; num++)
+                for (int num = cpufan_data.Count - 1; num >= 0; num--)
                     cpufan_data.RemoveAt(num);
                 ModeSelectChange("none");
                 return null;
@@ -341,6 +341,15 @@ namespace ECO.Toolkit
         public void UpdateInfo()
         {
             RegistryKey BranchKey = Registry.LocalMachine.OpenSubKey(regPath);
+            // Until the service has written the key and both plotted values, a tick changes
+            // nothing.
+            if (BranchKey == null)
+                return;
+            if (BranchKey.GetValue(m_speed) == null || BranchKey.GetValue(m_temper) == null)
+            {
+                BranchKey.Close();
+                return;
+            }
 
             string sSpeed = (string)BranchKey.GetValue(m_speed);
             if (sSpeed.IndexOf("\0") > -1)
@@ -368,6 +377,10 @@ namespace ECO.Toolkit
 
             // The rpm label reads m_fanRegPath, which may differ from the plotted m_speed value.
             sSpeed = (string)BranchKey.GetValue(m_fanRegPath);
+            BranchKey.Close();
+            // A fan whose name has no rpm value (no "CPU" and none of 1 to 3) keeps its label.
+            if (sSpeed == null)
+                return;
             if (sSpeed.IndexOf("\0") > -1)
                 sSpeed = sSpeed.Substring(0, sSpeed.IndexOf("\0"));
             m_value.Text = sSpeed + " (rpm)";
