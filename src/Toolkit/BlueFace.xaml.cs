@@ -1,1063 +1,250 @@
-#pragma warning disable CS1591
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Media.Imaging;
+using Microsoft.Win32;
 
-namespace ECO.Toolkit {
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Media.Effects;
-    using System.Windows.Media.Animation;
-    
-    
+namespace ECO.Toolkit
+{
     /// <summary>
-    /// BlueFace
+    /// The blue face: the board's layout, one list button per part, the stored part states and
+    /// Apply. Part i (1-based) is BlueList[i - 1], m_listchecked[i - 1] (true = powered) and
+    /// CTRL_STATUS "Control" + i.
     /// </summary>
-    public partial class BlueFace : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector {
+    public partial class BlueFace : UserControl
+    {
+        #region Variables
+        public Thread m_runThread;
+
+        private IniProcessor inip;
+        private string cutPowerMsg;
+        private string m_restartMsg;
+        private ImageSource tbxCheckEnter;
+        private ImageSource tbxCheckLeave;
+        private ImageSource tbxUncheckEnter;
+        private ImageSource tbxUncheckLeave;
+        private List<bool> m_listchecked = new List<bool>();
+        private List<Label> m_listButton = new List<Label>();
+        private string regPath;
+        private bool m_WFBT;
+        private bool m_SATA;
+
+        // The current board's methods, and its WIFI and SATA910 part numbers (0: none).
+        private Action<int, bool> m_UISet;
+        private Action<int, bool> m_ELSet;
+        private Func<bool> m_RestartCheck;
+        private Func<bool> m_SetBIOSCheck;
+        private int m_wifiIndex;
+        private int m_sata910Index;
+        #endregion
+
+        public BlueFace(string m_OS, string m_MB, string m_Market, string m_MBV, string m_VGA, string m_VGAV, bool m_WFBT, bool m_SATA, List<string> BlueList)
+        {
+            InitializeComponent();
+            inip = new IniProcessor();
+            this.m_WFBT = m_WFBT;
+            this.m_SATA = m_SATA;
+            regPath = Environment.Is64BitOperatingSystem ? @"SOFTWARE\Wow6432Node\PELRAVEL\ECO Center Pro" : @"SOFTWARE\PELRAVEL\ECO Center Pro";
+            tbxCheckEnter = Picture("Button/check_enter.png");
+            tbxCheckLeave = Picture("Button/check_leave.png");
+            tbxUncheckEnter = Picture("Button/uncheck_enter.png");
+            tbxUncheckLeave = Picture("Button/uncheck_leave.png");
+            LanguageCenterGreen lan = new LanguageCenterGreen();
+            cutPowerMsg = lan.Pro_CutPower;
+            m_restartMsg = lan.NeedRestart;
+
+            switch (m_MB)
+            {
+                case "MS-7881": SetBoard(MS7881InitialItems, MS7881UISet, MS7881ELSet, MS7881RestartCheck, MS7881SetBIOSCheck, 8); break;
+                case "MS-7881_2": SetBoard(MS7881_2InitialItems, MS7881_2UISet, MS7881_2ELSet, MS7881_2RestartCheck, MS7881_2SetBIOSCheck, 8); break;
+                case "MS-7882": SetBoard(MS7882InitialItems, MS7882UISet, MS7882ELSet, MS7882RestartCheck, MS7882SetBIOSCheck, 7); break;
+                case "MS-7882_2": SetBoard(MS7882_2InitialItems, MS7882_2UISet, MS7882_2ELSet, MS7882_2RestartCheck, MS7882_2SetBIOSCheck, 7); break;
+                case "MS-7885_1": SetBoard(MS7885InitialItems, MS7885UISet, MS7885ELSet, MS7885RestartCheck, MS7885SetBIOSCheck); break;
+                case "MS-7885_3": SetBoard(MS7885_3InitialItems, MS7885_3UISet, MS7885_3ELSet, MS7885_3RestartCheck, MS7885_3SetBIOSCheck); break;
+                case "MS-7885_4": SetBoard(MS7885_4InitialItems, MS7885_4UISet, MS7885_4ELSet, MS7885_4RestartCheck, MS7885_4SetBIOSCheck); break;
+                case "MS-7885_5": SetBoard(MS7885_5InitialItems, MS7885_5UISet, MS7885_5ELSet, MS7885_5RestartCheck, MS7885_5SetBIOSCheck); break;
+                case "MS-7888": SetBoard(MS7888InitialItems, MS7888UISet, MS7888ELSet, MS7888RestartCheck, MS7888SetBIOSCheck, 7); break;
+                case "MS-7914": SetBoard(MS7914InitialItems, MS7914UISet, MS7914ELSet, MS7914RestartCheck, MS7914SetBIOSCheck, 13, 12); break;
+                case "MS-7915": SetBoard(MS7915InitialItems, MS7915UISet, MS7915ELSet, MS7915RestartCheck, MS7915SetBIOSCheck); break;
+                case "MS-7916": SetBoard(MS7916InitialItems, MS7916UISet, MS7916ELSet, MS7916RestartCheck, MS7916SetBIOSCheck); break;
+                case "MS-7917": SetBoard(MS7917InitialItems, MS7917UISet, MS7917ELSet, MS7917RestartCheck, MS7917SetBIOSCheck); break;
+                case "MS-7917_2": SetBoard(MS7917_2InitialItems, MS7917_2UISet, MS7917_2ELSet, MS7917_2RestartCheck, MS7917_2SetBIOSCheck); break;
+                case "MS-7918": SetBoard(MS7918InitialItems, MS7918UISet, MS7918ELSet, MS7918RestartCheck, MS7918SetBIOSCheck); break;
+                case "MS-7919": SetBoard(MS7919InitialItems, MS7919UISet, MS7919ELSet, MS7919RestartCheck, MS7919SetBIOSCheck); break;
+                case "MS-7921": SetBoard(MS7921InitialItems, MS7921UISet, MS7921ELSet, MS7921RestartCheck, MS7921SetBIOSCheck); break;
+                case "MS-7922": SetBoard(MS7922InitialItems, MS7922UISet, MS7922ELSet, MS7922RestartCheck, MS7922SetBIOSCheck); break;
+                case "MS-7923": SetBoard(MS7923InitialItems, MS7923UISet, MS7923ELSet, MS7923RestartCheck, MS7923SetBIOSCheck); break;
+                case "MS-7924": SetBoard(MS7924InitialItems, MS7924UISet, MS7924ELSet, MS7924RestartCheck, MS7924SetBIOSCheck); break;
+                case "MS-7926": SetBoard(MS7926InitialItems, MS7926UISet, MS7926ELSet, MS7926RestartCheck, MS7926SetBIOSCheck, 8); break;
+                case "MS-7930": SetBoard(MS7930InitialItems, MS7930UISet, MS7930ELSet, MS7930RestartCheck, MS7930SetBIOSCheck); break;
+            }
+
+            MouseButtonEventHandler[] down = { m_control1_MouseLeftButtonDown, m_control2_MouseLeftButtonDown, m_control3_MouseLeftButtonDown,
+                m_control4_MouseLeftButtonDown, m_control5_MouseLeftButtonDown, m_control6_MouseLeftButtonDown, m_control7_MouseLeftButtonDown,
+                m_control8_MouseLeftButtonDown, m_control9_MouseLeftButtonDown, m_control10_MouseLeftButtonDown, m_control11_MouseLeftButtonDown,
+                m_control12_MouseLeftButtonDown, m_control13_MouseLeftButtonDown };
+            MouseEventHandler[] enter = { m_control1_MouseEnter, m_control2_MouseEnter, m_control3_MouseEnter, m_control4_MouseEnter,
+                m_control5_MouseEnter, m_control6_MouseEnter, m_control7_MouseEnter, m_control8_MouseEnter, m_control9_MouseEnter,
+                m_control10_MouseEnter, m_control11_MouseEnter, m_control12_MouseEnter, m_control13_MouseEnter };
+            MouseEventHandler[] leave = { m_control1_MouseLeave, m_control2_MouseLeave, m_control3_MouseLeave, m_control4_MouseLeave,
+                m_control5_MouseLeave, m_control6_MouseLeave, m_control7_MouseLeave, m_control8_MouseLeave, m_control9_MouseLeave,
+                m_control10_MouseLeave, m_control11_MouseLeave, m_control12_MouseLeave, m_control13_MouseLeave };
+            for (int i = 0; i < BlueList.Count; i++)
+            {
+                // A Label, unlike a Button, leaves MouseLeftButtonDown unhandled for the m_control handlers.
+                Label button = new Label();
+                button.Content = BlueList[i];
+                button.Width = 190;
+                button.Height = 34;
+                button.Foreground = Brushes.White;
+                button.MouseLeftButtonDown += down[i];
+                button.MouseEnter += enter[i];
+                button.MouseLeave += leave[i];
+                Canvas.SetLeft(button, 630);
+                Canvas.SetTop(button, 100 + 36 * i);
+                Canvas_Main.Children.Add(button);
+                m_listButton.Add(button);
+                m_listchecked.Add(false);
+            }
+
+            GreenInfoRTB info = new GreenInfoRTB(m_OS, m_Market, m_MBV, m_VGA, m_VGAV);
+            Canvas.SetLeft(info, 30);
+            Canvas.SetTop(info, 620);
+            Canvas_Main.Children.Add(info);
+
+            GetGPIOControl();
+
+            m_runThread = new Thread(new ThreadStart(RunThread));
+            m_runThread.Start();
+        }
+
+        #region Board
+        private void SetBoard(Action initialItems, Action<int, bool> uiSet, Action<int, bool> elSet, Func<bool> restartCheck, Func<bool> setBIOSCheck, int wifiIndex = 0, int sata910Index = 0)
+        {
+            m_UISet = uiSet;
+            m_ELSet = elSet;
+            m_RestartCheck = restartCheck;
+            m_SetBIOSCheck = setBIOSCheck;
+            m_wifiIndex = wifiIndex;
+            m_sata910Index = sata910Index;
+            initialItems();
+        }
+
+        private static ImageSource Picture(string name)
+        {
+            return new BitmapImage(new Uri("pack://application:,,,/Image/" + name));
+        }
+
+        private void ImageSet(int index, bool status)
+        {
+            m_UISet(index, status);
+        }
+
+        private void ELSet(int index, bool status)
+        {
+            m_ELSet(index, status);
+        }
+
+        private void ClearAllItems()
+        {
+            foreach (UIElement item in Canvas_Parts.Children)
+            {
+                item.Visibility = Visibility.Hidden;
+            }
+        }
+        #endregion
+
+        #region GPIO
+        /// <summary>
+        /// Redraws every part as stored; a missing key reads as off, as in the restart checks.
+        /// </summary>
+        public void GetGPIOControl()
+        {
+            for (int i = 0; i < m_listchecked.Count; i++)
+            {
+                m_listchecked[i] = inip.getKeyValue("CTRL_STATUS", "Control" + (i + 1).ToString(), "0") == "1";
+                m_listButton[i].Background = new ImageBrush(m_listchecked[i] ? tbxCheckLeave : tbxUncheckLeave);
+                ImageSet(i + 1, m_listchecked[i]);
+            }
+            // UISet enables Apply; nothing has changed yet.
+            m_apply.IsEnabled = false;
+        }
+
+        private void m_apply_Click(object sender, RoutedEventArgs e)
+        {
+            // The checks compare the stored states with the new ones, so they run before saving.
+            bool restart = m_RestartCheck() || m_SetBIOSCheck();
+            for (int i = 0; i < m_listchecked.Count; i++)
+            {
+                inip.setKeyValue("CTRL_STATUS", "Control" + (i + 1).ToString(), m_listchecked[i] ? "1" : "0");
+            }
+            new ServiceClient("PELRAVEL_ECOSERVICE").Execute(ServiceCommand.WM_SET_GPIO);
+            m_apply.IsEnabled = false;
+            if (restart && MessageBox.Show(m_restartMsg, "Warning", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+            {
+                Restart();
+            }
+        }
+        #endregion
+
+        #region Device thread
+        private void RunThread()
+        {
+            Thread myThread = Thread.CurrentThread;
+            while (m_runThread == myThread)
+            {
+                Thread.Sleep(2000);
+                Dispatcher.Invoke(new UpdateUI(UpdateDevice));
+            }
+        }
+
+        /// <summary>Part i has a device attached when the service's registry value "Device" + i is 1, or, for the WIFI / SATA910 part, when MainWindow found its card.</summary>
+        private void UpdateDevice()
+        {
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(regPath))
+            {
+                for (int i = 1; i <= m_listButton.Count; i++)
+                {
+                    bool attached = (key != null && Convert.ToString(key.GetValue("Device" + i)).StartsWith("1"))
+                        || (i == m_wifiIndex && m_WFBT) || (i == m_sata910Index && m_SATA);
+                    m_listButton[i - 1].Foreground = attached ? Brushes.Red : Brushes.White;
+                }
+            }
+        }
+        #endregion
+
+        #region Restart
+        [DllImport("advapi32.dll")]
+        private static extern bool OpenProcessToken(IntPtr process, int access, out IntPtr token);
+
+        [DllImport("advapi32.dll")]
+        private static extern bool LookupPrivilegeValue(string host, string name, out long luid);
+
+        [DllImport("advapi32.dll")]
+        private static extern bool AdjustTokenPrivileges(IntPtr token, bool disableAll, ref TokPriv1Luid newState, int length, IntPtr previous, IntPtr returnLength);
+
+        [DllImport("user32.dll")]
+        private static extern bool ExitWindowsEx(int flags, int reason);
 
         /// <summary>
-        /// Maps a device index to its D/L picture pair for the MS7915 layout. Index 1 is both CPU
-        /// fans, 2 to 4 are SYSFAN1 to SYSFAN3, 5 is RUSB30, 6 is M2, 7 is SATA78, and 8 is the
-        /// three X16 slots. When status is true, the L picture is shown and the D picture hidden;
-        /// when false, the reverse. Any other index changes no picture.
+        /// Takes the shutdown privilege (TOKEN_ADJUST_PRIVILEGES | TOKEN_QUERY = 0x28,
+        /// SE_PRIVILEGE_ENABLED = 2) and restarts Windows (EWX_REBOOT = 2).
         /// </summary>
-        private void MS7915UISet(int index, bool status)
+        private void Restart()
         {
-            // This is set before the switch, so every call enables apply. That includes an index
-            // with no case and a status equal to what is already shown. Callers cannot rely on the
-            // button staying disabled when nothing changed.
-            m_apply.IsEnabled = true;
-            // Index numbers are only meaningful per board. The same number picks different
-            // pictures in each UISet method, so the caller must send the numbering of the board
-            // whose method it calls.
-            switch (index)
-            {
-                // Both CPU fans share one index and always switch together. No index on any board
-                // shows one CPU fan lit and the other dimmed.
-                case 1:
-                    {
-                        if (status)
-                        {
-                            // Hidden rather than Collapsed keeps each picture's layout space. The
-                            // D and L pictures can swap without the surrounding layout moving.
-                            CPUFAN1D.Visibility = Visibility.Hidden;
-                            CPUFAN2D.Visibility = Visibility.Hidden;
-                            // Each branch sets both members of a pair. Afterwards exactly one of
-                            // them is Visible whatever the previous state was, so repeating a call
-                            // with the same status changes nothing on screen.
-                            CPUFAN1L.Visibility = Visibility.Visible;
-                            CPUFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            // This is the mirror of the status-true branch. Any picture added to
-                            // one branch needs its opposite setting in the other, or the pair can
-                            // end with both or neither visible.
-                            CPUFAN1D.Visibility = Visibility.Visible;
-                            CPUFAN2D.Visibility = Visibility.Visible;
-                            CPUFAN1L.Visibility = Visibility.Hidden;
-                            CPUFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 2:
-                    {
-                        if (status)
-                        {
-                            SYSFAN1D.Visibility = Visibility.Hidden;
-                            SYSFAN1L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN1D.Visibility = Visibility.Visible;
-                            SYSFAN1L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        if (status)
-                        {
-                            SYSFAN2D.Visibility = Visibility.Hidden;
-                            SYSFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN2D.Visibility = Visibility.Visible;
-                            SYSFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 4:
-                    {
-                        if (status)
-                        {
-                            SYSFAN3D.Visibility = Visibility.Hidden;
-                            SYSFAN3L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN3D.Visibility = Visibility.Visible;
-                            SYSFAN3L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 5:
-                    {
-                        if (status)
-                        {
-                            RUSB30D.Visibility = Visibility.Hidden;
-                            RUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RUSB30D.Visibility = Visibility.Visible;
-                            RUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // Example for this board: MS7915UISet(6, false) shows M2D, hides M2L, and enables
-                // apply.
-                case 6:
-                    {
-                        if (status)
-                        {
-                            M2D.Visibility = Visibility.Hidden;
-                            M2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            M2D.Visibility = Visibility.Visible;
-                            M2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 7:
-                    {
-                        if (status)
-                        {
-                            SATA78D.Visibility = Visibility.Hidden;
-                            SATA78L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SATA78D.Visibility = Visibility.Visible;
-                            SATA78L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // All three X16 slots switch as one unit on this board. There is no index for a
-                // single slot.
-                case 8:
-                    {
-                        if (status)
-                        {
-                            // The D pictures are hidden before the L pictures are shown, but the
-                            // order inside a branch is not significant. All the assignments finish
-                            // before WPF renders again.
-                            X16PCIE1D.Visibility = Visibility.Hidden;
-                            X16PCIE2D.Visibility = Visibility.Hidden;
-                            X16PCIE3D.Visibility = Visibility.Hidden;
-                            X16PCIE1L.Visibility = Visibility.Visible;
-                            X16PCIE2L.Visibility = Visibility.Visible;
-                            X16PCIE3L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            X16PCIE1D.Visibility = Visibility.Visible;
-                            X16PCIE2D.Visibility = Visibility.Visible;
-                            X16PCIE3D.Visibility = Visibility.Visible;
-                            X16PCIE1L.Visibility = Visibility.Hidden;
-                            X16PCIE2L.Visibility = Visibility.Hidden;
-                            X16PCIE3L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-            }
-            return;
+            IntPtr token;
+            TokPriv1Luid tp = new TokPriv1Luid { Count = 1, Attr = 2 };
+            OpenProcessToken(Process.GetCurrentProcess().Handle, 0x28, out token);
+            LookupPrivilegeValue(null, "SeShutdownPrivilege", out tp.Luid);
+            AdjustTokenPrivileges(token, false, ref tp, 0, IntPtr.Zero, IntPtr.Zero);
+            ExitWindowsEx(2, 0);
         }
-        /// <summary>
-        /// MS7916 layout. Index 1 is the CPU fans, 2 is RLANUSB30, 3 is USB31, 4 is RUSB30, 5 is
-        /// M2, 6 is SATA78, and 7 is the three X1 slots. Index 2 here is RLANUSB30, where the same
-        /// number on MS7915 is SYSFAN1, and no SYSFAN pictures are touched at all.
-        /// </summary>
-        private void MS7916UISet(int index, bool status)
-        {
-            // As on every board, apply is enabled before the index is checked, so an out-of-range
-            // index still enables it.
-            m_apply.IsEnabled = true;
-            switch (index)
-            {
-                case 1:
-                    {
-                        if (status)
-                        {
-                            CPUFAN1D.Visibility = Visibility.Hidden;
-                            CPUFAN2D.Visibility = Visibility.Hidden;
-                            CPUFAN1L.Visibility = Visibility.Visible;
-                            CPUFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            CPUFAN1D.Visibility = Visibility.Visible;
-                            CPUFAN2D.Visibility = Visibility.Visible;
-                            CPUFAN1L.Visibility = Visibility.Hidden;
-                            CPUFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // Example: MS7916UISet(2, true) hides RLANUSB30D, shows RLANUSB30L, and enables
-                // apply. The SYSFAN1 pictures keep whatever state they had.
-                case 2:
-                    {
-                        if (status)
-                        {
-                            RLANUSB30D.Visibility = Visibility.Hidden;
-                            RLANUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RLANUSB30D.Visibility = Visibility.Visible;
-                            RLANUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        if (status)
-                        {
-                            USB31D.Visibility = Visibility.Hidden;
-                            USB31L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            USB31D.Visibility = Visibility.Visible;
-                            USB31L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 4:
-                    {
-                        if (status)
-                        {
-                            RUSB30D.Visibility = Visibility.Hidden;
-                            RUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RUSB30D.Visibility = Visibility.Visible;
-                            RUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // M2 is index 5 here but index 6 on MS7915, so a caller that reuses one board's
-                // numbers for another toggles the wrong picture.
-                case 5:
-                    {
-                        if (status)
-                        {
-                            M2D.Visibility = Visibility.Hidden;
-                            M2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            M2D.Visibility = Visibility.Visible;
-                            M2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 6:
-                    {
-                        if (status)
-                        {
-                            SATA78D.Visibility = Visibility.Hidden;
-                            SATA78L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SATA78D.Visibility = Visibility.Visible;
-                            SATA78L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // The PCIe group on this board uses the X1 pictures, not X16. All three X1 slots
-                // switch together, and the X16 pictures are never changed by this method.
-                case 7:
-                    {
-                        if (status)
-                        {
-                            X1PCIE1D.Visibility = Visibility.Hidden;
-                            X1PCIE2D.Visibility = Visibility.Hidden;
-                            X1PCIE3D.Visibility = Visibility.Hidden;
-                            X1PCIE1L.Visibility = Visibility.Visible;
-                            X1PCIE2L.Visibility = Visibility.Visible;
-                            X1PCIE3L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            X1PCIE1D.Visibility = Visibility.Visible;
-                            X1PCIE2D.Visibility = Visibility.Visible;
-                            X1PCIE3D.Visibility = Visibility.Visible;
-                            X1PCIE1L.Visibility = Visibility.Hidden;
-                            X1PCIE2L.Visibility = Visibility.Hidden;
-                            X1PCIE3L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-            }
-            return;
-        }
-        /// <summary>
-        /// MS7917 layout with six indices. Index 1 is the CPU fans, 2 to 4 are SYSFAN1 to SYSFAN3,
-        /// 5 is RUSB30, and 6 is M2. These are the first six cases of MS7915 in the same order. No
-        /// SATA or PCIe picture is reachable, so index 7 or 8 only enables apply.
-        /// </summary>
-        private void MS7917UISet(int index, bool status)
-        {
-            // The apply button is enabled even for index 7 or higher, which has no case here.
-            m_apply.IsEnabled = true;
-            switch (index)
-            {
-                case 1:
-                    {
-                        if (status)
-                        {
-                            CPUFAN1D.Visibility = Visibility.Hidden;
-                            CPUFAN2D.Visibility = Visibility.Hidden;
-                            CPUFAN1L.Visibility = Visibility.Visible;
-                            CPUFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            CPUFAN1D.Visibility = Visibility.Visible;
-                            CPUFAN2D.Visibility = Visibility.Visible;
-                            CPUFAN1L.Visibility = Visibility.Hidden;
-                            CPUFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 2:
-                    {
-                        if (status)
-                        {
-                            SYSFAN1D.Visibility = Visibility.Hidden;
-                            SYSFAN1L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN1D.Visibility = Visibility.Visible;
-                            SYSFAN1L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        if (status)
-                        {
-                            SYSFAN2D.Visibility = Visibility.Hidden;
-                            SYSFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN2D.Visibility = Visibility.Visible;
-                            SYSFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 4:
-                    {
-                        if (status)
-                        {
-                            SYSFAN3D.Visibility = Visibility.Hidden;
-                            SYSFAN3L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN3D.Visibility = Visibility.Visible;
-                            SYSFAN3L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 5:
-                    {
-                        if (status)
-                        {
-                            RUSB30D.Visibility = Visibility.Hidden;
-                            RUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RUSB30D.Visibility = Visibility.Visible;
-                            RUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // Index 6 is the last case for this board. Higher numbers fall through the switch
-                // with no picture change.
-                case 6:
-                    {
-                        if (status)
-                        {
-                            M2D.Visibility = Visibility.Hidden;
-                            M2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            M2D.Visibility = Visibility.Visible;
-                            M2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-            }
-            return;
-        }
-        /// <summary>
-        /// Its cases match MS7917UISet one for one. The two bodies are separate copies, so a change
-        /// to one does not reach the other.
-        /// </summary>
-        private void MS7917_2UISet(int index, bool status)
-        {
-            // Apply is enabled unconditionally, the same as the other board methods.
-            m_apply.IsEnabled = true;
-            switch (index)
-            {
-                case 1:
-                    {
-                        if (status)
-                        {
-                            CPUFAN1D.Visibility = Visibility.Hidden;
-                            CPUFAN2D.Visibility = Visibility.Hidden;
-                            CPUFAN1L.Visibility = Visibility.Visible;
-                            CPUFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            CPUFAN1D.Visibility = Visibility.Visible;
-                            CPUFAN2D.Visibility = Visibility.Visible;
-                            CPUFAN1L.Visibility = Visibility.Hidden;
-                            CPUFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 2:
-                    {
-                        if (status)
-                        {
-                            SYSFAN1D.Visibility = Visibility.Hidden;
-                            SYSFAN1L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN1D.Visibility = Visibility.Visible;
-                            SYSFAN1L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        if (status)
-                        {
-                            SYSFAN2D.Visibility = Visibility.Hidden;
-                            SYSFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN2D.Visibility = Visibility.Visible;
-                            SYSFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 4:
-                    {
-                        if (status)
-                        {
-                            SYSFAN3D.Visibility = Visibility.Hidden;
-                            SYSFAN3L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN3D.Visibility = Visibility.Visible;
-                            SYSFAN3L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 5:
-                    {
-                        if (status)
-                        {
-                            RUSB30D.Visibility = Visibility.Hidden;
-                            RUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RUSB30D.Visibility = Visibility.Visible;
-                            RUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // Example: MS7917_2UISet(6, true) hides M2D, shows M2L, and enables apply. Index 7
-                // enables apply only.
-                case 6:
-                    {
-                        if (status)
-                        {
-                            M2D.Visibility = Visibility.Hidden;
-                            M2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            M2D.Visibility = Visibility.Visible;
-                            M2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-            }
-            return;
-        }
-        /// <summary>
-        /// MS7919 layout with five indices. Index 1 is the CPU fans, 2 is RLANUSB30, 3 is USB31, 4
-        /// is M2, and 5 is RUSB30. M2 and RUSB30 are in the reverse order from MS7916, where RUSB30
-        /// is 4 and M2 is 5.
-        /// </summary>
-        private void MS7919UISet(int index, bool status)
-        {
-            // Apply is enabled before the index is checked, so index 0 or 6 and above also enable
-            // it.
-            m_apply.IsEnabled = true;
-            switch (index)
-            {
-                case 1:
-                    {
-                        if (status)
-                        {
-                            CPUFAN1D.Visibility = Visibility.Hidden;
-                            CPUFAN2D.Visibility = Visibility.Hidden;
-                            CPUFAN1L.Visibility = Visibility.Visible;
-                            CPUFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            CPUFAN1D.Visibility = Visibility.Visible;
-                            CPUFAN2D.Visibility = Visibility.Visible;
-                            CPUFAN1L.Visibility = Visibility.Hidden;
-                            CPUFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 2:
-                    {
-                        if (status)
-                        {
-                            RLANUSB30D.Visibility = Visibility.Hidden;
-                            RLANUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RLANUSB30D.Visibility = Visibility.Visible;
-                            RLANUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        if (status)
-                        {
-                            USB31D.Visibility = Visibility.Hidden;
-                            USB31L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            USB31D.Visibility = Visibility.Visible;
-                            USB31L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // M2 is index 4 on this board. The same number means RUSB30 on MS7916 and SYSFAN3
-                // on MS7915, MS7917 and MS7921.
-                case 4:
-                    {
-                        if (status)
-                        {
-                            M2D.Visibility = Visibility.Hidden;
-                            M2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            M2D.Visibility = Visibility.Visible;
-                            M2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // RUSB30 comes after M2 here, unlike every other board in this class.
-                case 5:
-                    {
-                        if (status)
-                        {
-                            RUSB30D.Visibility = Visibility.Hidden;
-                            RUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RUSB30D.Visibility = Visibility.Visible;
-                            RUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-            }
-            return;
-        }
-        /// <summary>
-        /// MS7930 layout with five indices. Index 1 is the CPU fans, 2 is USB31, 3 is M2, 4 is
-        /// SATA78, and 5 is X16 slots 1 and 2. No SYSFAN, RUSB30 or RLANUSB30 picture is reachable
-        /// from this method.
-        /// </summary>
-        private void MS7930UISet(int index, bool status)
-        {
-            // Apply is enabled for every call, including an index with no case.
-            m_apply.IsEnabled = true;
-            switch (index)
-            {
-                case 1:
-                    {
-                        if (status)
-                        {
-                            CPUFAN1D.Visibility = Visibility.Hidden;
-                            CPUFAN2D.Visibility = Visibility.Hidden;
-                            CPUFAN1L.Visibility = Visibility.Visible;
-                            CPUFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            CPUFAN1D.Visibility = Visibility.Visible;
-                            CPUFAN2D.Visibility = Visibility.Visible;
-                            CPUFAN1L.Visibility = Visibility.Hidden;
-                            CPUFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 2:
-                    {
-                        if (status)
-                        {
-                            USB31D.Visibility = Visibility.Hidden;
-                            USB31L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            USB31D.Visibility = Visibility.Visible;
-                            USB31L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        if (status)
-                        {
-                            M2D.Visibility = Visibility.Hidden;
-                            M2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            M2D.Visibility = Visibility.Visible;
-                            M2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 4:
-                    {
-                        if (status)
-                        {
-                            SATA78D.Visibility = Visibility.Hidden;
-                            SATA78L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SATA78D.Visibility = Visibility.Visible;
-                            SATA78L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // Only X16 slots 1 and 2 switch here. X16PCIE3D and X16PCIE3L are never changed by
-                // this method, so they keep whatever visibility they had.
-                case 5:
-                    {
-                        if (status)
-                        {
-                            // Slots 1 and 2 always change together. Example: MS7930UISet(5, true)
-                            // leaves X16PCIE1L and X16PCIE2L visible and both D pictures hidden.
-                            X16PCIE1D.Visibility = Visibility.Hidden;
-                            X16PCIE2D.Visibility = Visibility.Hidden;
-                            X16PCIE1L.Visibility = Visibility.Visible;
-                            X16PCIE2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            X16PCIE1D.Visibility = Visibility.Visible;
-                            X16PCIE2D.Visibility = Visibility.Visible;
-                            X16PCIE1L.Visibility = Visibility.Hidden;
-                            X16PCIE2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-            }
-            return;
-        }
-        /// <summary>
-        /// MS7921 layout with eight indices. Index 1 is the CPU fans, 2 to 4 are SYSFAN1 to
-        /// SYSFAN3, 5 is USB31, 6 is RUSB30, 7 is M2, and 8 is X16 slot 1 alone. Index 5 is USB31
-        /// here but RUSB30 on MS7915, although indices 1 to 4 match.
-        /// </summary>
-        private void MS7921UISet(int index, bool status)
-        {
-            // Apply is enabled even when the index matches no case.
-            m_apply.IsEnabled = true;
-            switch (index)
-            {
-                case 1:
-                    {
-                        if (status)
-                        {
-                            CPUFAN1D.Visibility = Visibility.Hidden;
-                            CPUFAN2D.Visibility = Visibility.Hidden;
-                            CPUFAN1L.Visibility = Visibility.Visible;
-                            CPUFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            CPUFAN1D.Visibility = Visibility.Visible;
-                            CPUFAN2D.Visibility = Visibility.Visible;
-                            CPUFAN1L.Visibility = Visibility.Hidden;
-                            CPUFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 2:
-                    {
-                        if (status)
-                        {
-                            SYSFAN1D.Visibility = Visibility.Hidden;
-                            SYSFAN1L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN1D.Visibility = Visibility.Visible;
-                            SYSFAN1L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        if (status)
-                        {
-                            SYSFAN2D.Visibility = Visibility.Hidden;
-                            SYSFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN2D.Visibility = Visibility.Visible;
-                            SYSFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 4:
-                    {
-                        if (status)
-                        {
-                            SYSFAN3D.Visibility = Visibility.Hidden;
-                            SYSFAN3L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN3D.Visibility = Visibility.Visible;
-                            SYSFAN3L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 5:
-                    {
-                        if (status)
-                        {
-                            USB31D.Visibility = Visibility.Hidden;
-                            USB31L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            USB31D.Visibility = Visibility.Visible;
-                            USB31L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 6:
-                    {
-                        if (status)
-                        {
-                            RUSB30D.Visibility = Visibility.Hidden;
-                            RUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RUSB30D.Visibility = Visibility.Visible;
-                            RUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 7:
-                    {
-                        if (status)
-                        {
-                            M2D.Visibility = Visibility.Hidden;
-                            M2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            M2D.Visibility = Visibility.Visible;
-                            M2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // Only X16 slot 1 is switched. Slots 2 and 3 keep their previous pictures, unlike
-                // MS7915 where index 8 switches all three.
-                case 8:
-                    {
-                        if (status)
-                        {
-                            // Example: MS7921UISet(8, false) shows X16PCIE1D, hides X16PCIE1L, and
-                            // enables apply.
-                            X16PCIE1D.Visibility = Visibility.Hidden;
-                            X16PCIE1L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            X16PCIE1D.Visibility = Visibility.Visible;
-                            X16PCIE1L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-            }
-            return;
-        }
-        /// <summary>
-        /// MS7914 layout, the largest at thirteen indices. Index 1 is the CPU fans, 2 to 4 are
-        /// SYSFAN1 to SYSFAN3, 5 and 6 are OTPFAN1 and OTPFAN2, 7 is USB31, 8 is RUSB30, 9 is
-        /// RLANUSB30, 10 is M2, 11 is SATA78, 12 is SATA910, and 13 is X1 slots 1 and 2 together
-        /// with the WiFi picture.
-        /// </summary>
-        private void MS7914UISet(int index, bool status)
-        {
-            // Apply is enabled before the index is checked, so index 0 or 14 and above still
-            // enable it.
-            m_apply.IsEnabled = true;
-            switch (index)
-            {
-                case 1:
-                    {
-                        if (status)
-                        {
-                            CPUFAN1D.Visibility = Visibility.Hidden;
-                            CPUFAN2D.Visibility = Visibility.Hidden;
-                            CPUFAN1L.Visibility = Visibility.Visible;
-                            CPUFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            CPUFAN1D.Visibility = Visibility.Visible;
-                            CPUFAN2D.Visibility = Visibility.Visible;
-                            CPUFAN1L.Visibility = Visibility.Hidden;
-                            CPUFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 2:
-                    {
-                        if (status)
-                        {
-                            SYSFAN1D.Visibility = Visibility.Hidden;
-                            SYSFAN1L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN1D.Visibility = Visibility.Visible;
-                            SYSFAN1L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        if (status)
-                        {
-                            SYSFAN2D.Visibility = Visibility.Hidden;
-                            SYSFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN2D.Visibility = Visibility.Visible;
-                            SYSFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 4:
-                    {
-                        if (status)
-                        {
-                            SYSFAN3D.Visibility = Visibility.Hidden;
-                            SYSFAN3L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SYSFAN3D.Visibility = Visibility.Visible;
-                            SYSFAN3L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // The OTP fans are reachable only from this board's method, at index 5 and 6. They
-                // each have their own index rather than being paired like the CPU fans.
-                case 5:
-                    {
-                        if (status)
-                        {
-                            OTPFAN1D.Visibility = Visibility.Hidden;
-                            OTPFAN1L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            OTPFAN1D.Visibility = Visibility.Visible;
-                            OTPFAN1L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 6:
-                    {
-                        if (status)
-                        {
-                            OTPFAN2D.Visibility = Visibility.Hidden;
-                            OTPFAN2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            OTPFAN2D.Visibility = Visibility.Visible;
-                            OTPFAN2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 7:
-                    {
-                        if (status)
-                        {
-                            USB31D.Visibility = Visibility.Hidden;
-                            USB31L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            USB31D.Visibility = Visibility.Visible;
-                            USB31L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 8:
-                    {
-                        if (status)
-                        {
-                            RUSB30D.Visibility = Visibility.Hidden;
-                            RUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RUSB30D.Visibility = Visibility.Visible;
-                            RUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 9:
-                    {
-                        if (status)
-                        {
-                            RLANUSB30D.Visibility = Visibility.Hidden;
-                            RLANUSB30L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            RLANUSB30D.Visibility = Visibility.Visible;
-                            RLANUSB30L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                case 10:
-                    {
-                        if (status)
-                        {
-                            M2D.Visibility = Visibility.Hidden;
-                            M2L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            M2D.Visibility = Visibility.Visible;
-                            M2L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // SATA78 and SATA910 are separate indices here, so one group can be lit while the
-                // other is dimmed.
-                case 11:
-                    {
-                        if (status)
-                        {
-                            SATA78D.Visibility = Visibility.Hidden;
-                            SATA78L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SATA78D.Visibility = Visibility.Visible;
-                            SATA78L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // SATA910 pictures are set only by this method. The other boards never change
-                // them.
-                case 12:
-                    {
-                        if (status)
-                        {
-                            SATA910D.Visibility = Visibility.Hidden;
-                            SATA910L.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            SATA910D.Visibility = Visibility.Visible;
-                            SATA910L.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-                // One index switches the X1 slots and the WiFi picture together. The WiFi pair
-                // cannot be set apart from the two X1 slots, and X1PCIE3 is not touched.
-                case 13:
-                    {
-                        if (status)
-                        {
-                            // The X1 and WiFi pairs both follow status in the same way. Example:
-                            // MS7914UISet(13, false) shows X1PCIE1D, X1PCIE2D and WIFID, and hides
-                            // their L pictures.
-                            X1PCIE1D.Visibility = Visibility.Hidden;
-                            X1PCIE2D.Visibility = Visibility.Hidden;
-                            X1PCIE1L.Visibility = Visibility.Visible;
-                            X1PCIE2L.Visibility = Visibility.Visible;
-                            WIFID.Visibility = Visibility.Hidden;
-                            WIFIL.Visibility = Visibility.Visible;
-                        }
-                        else
-                        {
-                            // This mirrors the status-true branch pair for pair. Adding or
-                            // removing a device in one branch without the other leaves that pair
-                            // with both or neither picture visible.
-                            X1PCIE1D.Visibility = Visibility.Visible;
-                            X1PCIE2D.Visibility = Visibility.Visible;
-                            X1PCIE1L.Visibility = Visibility.Hidden;
-                            X1PCIE2L.Visibility = Visibility.Hidden;
-                            WIFID.Visibility = Visibility.Visible;
-                            WIFIL.Visibility = Visibility.Hidden;
-                        }
-                    }
-                    break;
-            }
-            return;
-        }
+        #endregion
     }
 }
-
-#pragma warning restore CS1591
