@@ -72,7 +72,6 @@ namespace ECO
                 Environment.Exit(0);
             }
 
-            LanguageCenterGreen lan = new LanguageCenterGreen();
             // inip must exist before checkSupport, which reads the VGA BIOS version from it.
             inip = new IniProcessor();
             checkSupport();
@@ -127,7 +126,7 @@ namespace ECO
             Image bg_bottom = new Image();
             // Canvas children with equal ZIndex draw in the order they are added, so this
             // background is added first to sit under everything else.
-            bg_bottom.Source = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/bg_bottom.png"));
+            bg_bottom.Source = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/bg_bottom.png"));
             bg_bottom.Width = 850;
             bg_bottom.Height = 696;
             Canvas.SetLeft(bg_bottom, 0)
@@ -149,11 +148,10 @@ namespace ECO
             if (IsGreen)
             {
                 // load ini
-                String dirPath = "C:\\PELRAVEL\\MSIECO\\MSIECO.cfg";
-                inip2 = new IniProcessor(dirPath);
+                inip2 = new IniProcessor("C:\\PELRAVEL\\MSIECO\\MSIECO.cfg");
 
                 Title = "PELRAVEL ECO Center Pro";
-                Icon = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/ECO Center Pro.ico"));
+                Icon = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/ECO Center Pro.ico"));
                 gCutPower = new GreenCutPower(m_OS, m_MB, m_Market, m_MBV, m_VGA, m_VGAV, BlueList);
                 // Creates the other two panels hidden and wires the mode callbacks. The callbacks
                 // read top_mode when they run, so none may fire before top_mode is created further
@@ -189,7 +187,7 @@ namespace ECO
             else
             {
                 Title = "PELRAVEL ECO Center";
-                Icon = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/eco.ico"));
+                Icon = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/eco.ico"));
                 bMain = new BlueFace(m_OS, m_MB, m_Market, m_MBV, m_VGA, m_VGAV, m_WFBT, m_SATA, BlueList);
                 Canvas.SetLeft(bMain, 0);
                 Canvas.SetTop(bMain, 0);
@@ -203,7 +201,7 @@ namespace ECO
             Image top_bg = new Image();
             top_bg.MouseLeftButtonDown += new MouseButtonEventHandler(bg_top_MouseLeftButtonDown);
             // col is a path prefix: with col "" this loads "/Image/bg_top.png".
-            top_bg.Source = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/" + col + "bg_top.png"));
+            top_bg.Source = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/" + col + "bg_top.png"));
             top_bg.Width = 850;
             top_bg.Height = 54;
             Canvas.SetLeft(top_bg, 0)
@@ -214,7 +212,7 @@ namespace ECO
             /* top_mode */
             top_mode = new Image();
             top_mode.MouseLeftButtonDown += new MouseButtonEventHandler(top_mode_MouseLeftButtonDown);
-            top_mode.Source = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_eco.png"));
+            top_mode.Source = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_eco.png"));
             top_mode.Width = 455;
             top_mode.Height = 54;
             Canvas.SetLeft(top_mode, 395);
@@ -259,13 +257,13 @@ namespace ECO
                 switch (inip2.getKeyValue("BTN_Mode", "mode", ""))
                 {
                     case "1":
-                        top_mode.Source = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_eco.png"));
+                        top_mode.Source = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_eco.png"));
                         break;
                     case "2":
-                        top_mode.Source = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_lounge.png"));
+                        top_mode.Source = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_lounge.png"));
                         break;
                     case "3":
-                        top_mode.Source = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_server.png"));
+                        top_mode.Source = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_server.png"));
                         break;
                     default:
                         top_mode.Visibility = Visibility.Hidden;
@@ -612,7 +610,7 @@ namespace ECO
                 }
                 else
                 {
-                    top_mode.Source = (ImageSource)new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_" + gCutPower.m_CPControl.ModeChange + ".png"));
+                    top_mode.Source = new System.Windows.Media.Imaging.BitmapImage(new System.Uri("pack://application:,,,/Image/Green/top mode_" + gCutPower.m_CPControl.ModeChange + ".png"));
                     top_mode.Visibility = Visibility.Visible;
                     gPowerManagement.SetPMbyMode(gCutPower.m_CPControl.ModeChange);
                 }

@@ -10,7 +10,7 @@ namespace ECO.Toolkit {
     /// <summary>
     /// BlueFace
     /// </summary>
-    public partial class BlueFace : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector {
+    public partial class BlueFace : System.Windows.Controls.UserControl {
 
         /// <summary>
         /// Maps a device index to its D/L picture pair for the MS7915 layout. Index 1 is both CPU
