@@ -53,7 +53,7 @@ namespace ECO
     public string OFF;
     public string Auto;
     public string Enabled;
-    public string Disanled;
+    public string Disabled;
     public string AutoFan;
     public string HyperThread;
     public string ActiveProc;
@@ -157,7 +157,7 @@ do you want to restart your system now?";
         OFF = "OFF";
         Auto = "Auto";
         Enabled = "Enabled";
-        Disanled = "Disanled";
+        Disabled = "Disanled";
         AutoFan ="AutoFan";
 
         // CPU setting labels. Several branches below assign their own copies of this English
@@ -259,7 +259,7 @@ do you want to restart your system now?";
                         OFF = "關";
                         Auto = "自動";
                         Enabled = "啟用";
-                        Disanled = "關閉";
+                        Disabled = "關閉";
                         AutoFan ="自動調整風扇";
 
                         HyperThread = "Hyper-Threading超執行序";
@@ -344,7 +344,7 @@ Neustart durchführen?";
                         OFF = "Aus";
                         Auto = "Auto";
                         Enabled = "Aktiviert";
-                        Disanled = "Deaktiviert";
+                        Disabled = "Deaktiviert";
                         AutoFan ="Autom. Lüfter Steuerung";
 
                         HyperThread = "Hyper-Threading";
@@ -425,7 +425,7 @@ Voulez vous redémarrer votre système maintenant?";
                         OFF = "Off";
                         Auto = "Auto";
                         Enabled = "Activé";
-                        Disanled = "Désactivé";
+                        Disabled = "Désactivé";
                         AutoFan ="Ventilateur Automatique";
 
                         HyperThread = "Hyper-threading";
@@ -510,7 +510,7 @@ Vuoi riavviare il sistema ora?";
                         OFF = "OFF";
                         Auto = "Auto";
                         Enabled = "Abilitato";
-                        Disanled = "Disabilitato";
+                        Disabled = "Disabilitato";
                         AutoFan ="Ventola Auto";
 
                         HyperThread = "Hyper-threading";
@@ -594,7 +594,7 @@ ECO Center Proのもとでまだ接続されているデバイスの電力を切
                         OFF = "オフ";
                         Auto = "自動";
                         Enabled = "有効";
-                        Disanled = "無効";
+                        Disabled = "無効";
                         AutoFan ="オートファン";
 
                         // From here through CPULimit this branch assigns English wording, while
@@ -687,7 +687,7 @@ Czy chcesz zrestartować system teraz?";
                         OFF = "Wyłącz";
                         Auto = "Automatyczny";
                         Enabled = "Włączone";
-                        Disanled = "Wyłączone";
+                        Disabled = "Wyłączone";
                         AutoFan = "Automatyczne zarządzanie wentylatorem";
 
                         HyperThread = "Hyper-threading";
@@ -769,7 +769,7 @@ sisteminizi şimdi baştan başlatmak ister misiniz?";
                         OFF = "KAPALI";
                         Auto = "Otomatik";
                         Enabled = "Devrede";
-                        Disanled = "Devre dışı";
+                        Disabled = "Devre dışı";
                         AutoFan ="Otomatik fan";
 
                         HyperThread = "Hyper-threading";
@@ -853,7 +853,7 @@ sisteminizi şimdi baştan başlatmak ister misiniz?";
                         OFF = "关";
                         Auto = "自动";
                         Enabled = "开启";
-                        Disanled = "关闭";
+                        Disabled = "关闭";
                         AutoFan ="自动风扇";
 
                         HyperThread = "超线程";
@@ -935,7 +935,7 @@ quiere reiniciar el sistema ahora?";
                         OFF = "OFF";
                         Auto = "Auto";
                         Enabled = "Habilitado";
-                        Disanled = "Deshabilitado";
+                        Disabled = "Deshabilitado";
                         AutoFan ="AutoFan";
 
                         HyperThread = "Hyper-threading";

@@ -84,10 +84,10 @@ namespace ECO
         /// Default and SetValue start empty, and Max and Min start at -1 until a range is assigned.
         /// Index is not set here and stays 0.
         /// </summary>
-        public PMControl(string til, ControlType typ, string tName)
+        public PMControl(string title, ControlType type, string tName)
         {
-            Title = til;
-            Type = typ;
+            Title = title;
+            Type = type;
             Default = "";
             SetValue = "";
             Max = -1;

@@ -24,12 +24,12 @@ namespace ECO.Toolkit
             // Added before the text block, so with equal ZIndex it is drawn beneath it.
             Canvas_Control.Children.Add(infobg);
             //Set Info Block Information
-            GreenInfoRTB testControl = new GreenInfoRTB(m_OS, m_Market, m_MBV, m_VGA, m_VGAV);
+            GreenInfoRTB infoText = new GreenInfoRTB(m_OS, m_Market, m_MBV, m_VGA, m_VGAV);
             // The background spans x 5 to 188 (5 + 183), so the text block starts 5 px inside its
             // right edge.
-            Canvas.SetLeft(testControl, 183);
-            Canvas.SetTop(testControl, 8);
-            Canvas_Control.Children.Add(testControl);
+            Canvas.SetLeft(infoText, 183);
+            Canvas.SetTop(infoText, 8);
+            Canvas_Control.Children.Add(infoText);
         }
     }
 }

@@ -272,10 +272,10 @@ namespace ECO.Toolkit
         /// </summary>
         private void Fan_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            FanCKB fdata = sender as FanCKB;
+            FanCKB fan = sender as FanCKB;
             for (int i = 0; i < m_listComFan.Count; i++)
             {
-                if (fdata.Name == m_listComFan[i].m_fan.Name)
+                if (fan.Name == m_listComFan[i].m_fan.Name)
                 {
                     m_listComFan[i].m_fan.SetStatus(true);
                     m_listComFan[i].m_fanControl.Visibility = Visibility.Visible;

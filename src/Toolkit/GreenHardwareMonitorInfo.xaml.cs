@@ -147,16 +147,15 @@ namespace ECO.Toolkit
             TextBlock t;
             string value;
 
-            RegistryKey hklm = Registry.LocalMachine;
-            RegistryKey software = hklm.OpenSubKey(regPath);
-            if (software == null)
+            RegistryKey registry = Registry.LocalMachine.OpenSubKey(regPath);
+            if (registry == null)
                 return;
 
             //UpdateInfo
             for (int i = 0; i < m_vlist.Count; i++)
             {
                 t = this.FindName(m_vlist[i].tagName) as TextBlock;
-                value = (string)software.GetValue(m_vlist[i].tagName);
+                value = (string)registry.GetValue(m_vlist[i].tagName);
                 if (value == null)
                     continue;
                 // Registry text may end in a NUL with more after it; only the part before the
@@ -169,7 +168,7 @@ namespace ECO.Toolkit
             for (int i = 0; i < m_tlist.Count; i++)
             {
                 t = this.FindName(m_tlist[i].tagName) as TextBlock;
-                value = (string)software.GetValue(m_tlist[i].tagName);
+                value = (string)registry.GetValue(m_tlist[i].tagName);
                 if (value == null)
                     continue;
                 if (value.IndexOf("\0") > -1)
@@ -183,7 +182,7 @@ namespace ECO.Toolkit
             for (int i = 0; i < m_rlist.Count; i++)
             {
                 t = this.FindName(m_rlist[i].tagName) as TextBlock;
-                value = (string)software.GetValue(m_rlist[i].tagName);
+                value = (string)registry.GetValue(m_rlist[i].tagName);
                 if (value == null)
                     continue;
                 if (value.IndexOf("\0") > -1)
@@ -191,7 +190,7 @@ namespace ECO.Toolkit
                 t.Text = value;
                 t.Text += "rpm";
             }
-            software.Close();
+            registry.Close();
         }
     }
 }

@@ -204,7 +204,7 @@ namespace ECO.Toolkit
                 case "All": return lan.All;
                 case "Auto": return lan.Auto;
                 case "Enabled": return lan.Enabled;
-                case "Disabled": return lan.Disanled;
+                case "Disabled": return lan.Disabled;
             }
             return option;
         }

@@ -32,7 +32,7 @@ namespace ECO.Toolkit
         /// </summary>
         ObservableCollection<System.Windows.Point> cpufan_CurrentPoint = new ObservableCollection<System.Windows.Point>();
 
-        LineAndMarker<ElementMarkerPointsGraph> chart;
+        LineAndMarker<ElementMarkerPointsGraph> m_currentPointGraph;
         private MOTHERBOARD_VARIABLE m_motherboard_variable;
         private List<ServiceCommand> m_listCommand;
         private SmartFanControl m_smart;
@@ -160,7 +160,7 @@ namespace ECO.Toolkit
             };
         
             smart_chart.AddLineGraph(cpufan_data.AsDataSource(), System.Windows.Media.Color.FromArgb(255, 165, 165, 165), 2);
-            chart = smart_chart.AddLineGraph(cpufan_CurrentPoint.AsDataSource(), new Pen(Brushes.Blue, 1), new CircleElementPointMarker { Size = 17, Brush = Brushes.Gray, Fill = Brushes.Gray }, null);
+            m_currentPointGraph = smart_chart.AddLineGraph(cpufan_CurrentPoint.AsDataSource(), new Pen(Brushes.Blue, 1), new CircleElementPointMarker { Size = 17, Brush = Brushes.Gray, Fill = Brushes.Gray }, null);
 
             m_item = new TextBlock();
             m_item.Foreground = Brushes.White;
@@ -207,16 +207,16 @@ namespace ECO.Toolkit
             {
                 //low min
                 int iLowMin = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "low", "20"));
-                int MinPerce = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "min", "20"));
+                int minPercent = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "min", "20"));
                 //slow smin
                 int iSlowMin = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "slow", "40"));
-                int sMinPerce = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "smin", "40"));
+                int sMinPercent = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "smin", "40"));
                 //shigh smax
                 int iShigh = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "shigh", "60"));
-                int sMaxPerce = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "smax", "60"));
+                int sMaxPercent = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "smax", "60"));
                 //high max
                 int iHigh = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "high", "80"));
-                int MaxPerce = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "max", "80"));
+                int maxPercent = Convert.ToInt32(m_motherboard_variable.inip.getKeyValue(Title, "max", "80"));
 
                 // Temperatures are capped at 85, e.g. a saved 95 places the point at 85.
                 // Percentages are not capped.
@@ -232,10 +232,10 @@ namespace ECO.Toolkit
                 if (iHigh > 85)
                     iHigh = 85;
 
-                m_smart.SetPositionForMinValue(iLowMin, MinPerce, "CPU", false, false);
-                m_smart.SetPositionForMin_2Value(iSlowMin, sMinPerce, "CPU", false, false);
-                m_smart.SetPositionForMax_2Value(iShigh, sMaxPerce, "CPU", false, false);
-                m_smart.SetPositionForMaxValue(iHigh, MaxPerce, "CPU", false, false);
+                m_smart.SetPositionForMinValue(iLowMin, minPercent, "CPU", false, false);
+                m_smart.SetPositionForMin_2Value(iSlowMin, sMinPercent, "CPU", false, false);
+                m_smart.SetPositionForMax_2Value(iShigh, sMaxPercent, "CPU", false, false);
+                m_smart.SetPositionForMaxValue(iHigh, maxPercent, "CPU", false, false);
             }
             catch 
             {
@@ -354,7 +354,7 @@ namespace ECO.Toolkit
             string sSpeed = (string)BranchKey.GetValue(m_speed);
             if (sSpeed.IndexOf("\0") > -1)
                 sSpeed = sSpeed.Substring(0, sSpeed.IndexOf("\0"));
-            int FanSpeeValue = Convert.ToInt32(sSpeed);
+            int fanSpeedValue = Convert.ToInt32(sSpeed);
 
             string sTemper = (string)BranchKey.GetValue(m_temper);
             if (sTemper.IndexOf("\0") > -1)
@@ -363,7 +363,7 @@ namespace ECO.Toolkit
 
             if (cpufan_CurrentPoint.Count > 0)
                 cpufan_CurrentPoint.RemoveAt(0);
-            cpufan_CurrentPoint.Add(new System.Windows.Point(Tvalue, FanSpeeValue));
+            cpufan_CurrentPoint.Add(new System.Windows.Point(Tvalue, fanSpeedValue));
 
             // Every older point moves 1 left on each 2 s tick before the new point is added at the
             // actual temperature.
@@ -373,7 +373,7 @@ namespace ECO.Toolkit
             if (cpufan_data.Count > 60)
                 cpufan_data.RemoveAt(0);
 
-            cpufan_data.Add(new System.Windows.Point(Tvalue, FanSpeeValue));
+            cpufan_data.Add(new System.Windows.Point(Tvalue, fanSpeedValue));
 
             // The rpm label reads m_fanRegPath, which may differ from the plotted m_speed value.
             sSpeed = (string)BranchKey.GetValue(m_fanRegPath);
