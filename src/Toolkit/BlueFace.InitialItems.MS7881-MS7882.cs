@@ -57,7 +57,7 @@ namespace ECO.Toolkit
             Canvas.SetTop(USB31D, 128); Canvas.SetTop(USB31L, 128); Canvas.SetTop(USB31F, 128);
             Canvas.SetLeft(USB31D, 413); Canvas.SetLeft(USB31L, 413); Canvas.SetLeft(USB31F, 413);
             USB31D.Visibility = Visibility.Visible;
-            //RLAN典WIFI
+            //RLANUSB30
             Canvas.SetTop(RLANUSB30D, 128); Canvas.SetTop(RLANUSB30L, 128); Canvas.SetTop(RLANUSB30F, 128);
             Canvas.SetLeft(RLANUSB30D, 370); Canvas.SetLeft(RLANUSB30L, 370);
             Canvas.SetLeft(RLANUSB30F, 370);
@@ -73,7 +73,7 @@ namespace ECO.Toolkit
             Canvas.SetTop(WIFID, 165); Canvas.SetTop(WIFIL, 165); Canvas.SetTop(WIFIF, 165);
             Canvas.SetLeft(WIFID, 350); Canvas.SetLeft(WIFIL, 350); Canvas.SetLeft(WIFIF, 350);
             WIFID.Visibility = Visibility.Visible;
-            //3rdC
+            //SYSFAN
             Canvas.SetTop(SYSFAN1D, 184); Canvas.SetTop(SYSFAN1L, 184); Canvas.SetTop(SYSFAN1F, 184);
             Canvas.SetLeft(SYSFAN1D, 29); Canvas.SetLeft(SYSFAN1L, 29); Canvas.SetLeft(SYSFAN1F, 29);
             Canvas.SetTop(SYSFAN2D, 503); Canvas.SetTop(SYSFAN2L, 503); Canvas.SetTop(SYSFAN2F, 503);
@@ -133,7 +133,7 @@ namespace ECO.Toolkit
             Canvas.SetTop(USB31D, 128); Canvas.SetTop(USB31L, 128); Canvas.SetTop(USB31F, 128);
             Canvas.SetLeft(USB31D, 413); Canvas.SetLeft(USB31L, 413); Canvas.SetLeft(USB31F, 413);
             USB31D.Visibility = Visibility.Visible;
-            //RLAN典WIFI
+            //RLANUSB30
             Canvas.SetTop(RLANUSB30D, 128); Canvas.SetTop(RLANUSB30L, 128); Canvas.SetTop(RLANUSB30F, 128);
             Canvas.SetLeft(RLANUSB30D, 370); Canvas.SetLeft(RLANUSB30L, 370);
             Canvas.SetLeft(RLANUSB30F, 370);
@@ -147,7 +147,7 @@ namespace ECO.Toolkit
             Canvas.SetTop(WIFID, 165); Canvas.SetTop(WIFIL, 165); Canvas.SetTop(WIFIF, 165);
             Canvas.SetLeft(WIFID, 350); Canvas.SetLeft(WIFIL, 350); Canvas.SetLeft(WIFIF, 350);
             WIFID.Visibility = Visibility.Visible;
-            //3rdC
+            //SYSFAN
             Canvas.SetTop(SYSFAN1D, 184); Canvas.SetTop(SYSFAN1L, 184); Canvas.SetTop(SYSFAN1F, 184);
             Canvas.SetLeft(SYSFAN1D, 29); Canvas.SetLeft(SYSFAN1L, 29); Canvas.SetLeft(SYSFAN1F, 29);
             Canvas.SetTop(SYSFAN2D, 503); Canvas.SetTop(SYSFAN2L, 503); Canvas.SetTop(SYSFAN2F, 503);
@@ -221,7 +221,7 @@ namespace ECO.Toolkit
             RUSB30D.Width = 40; RUSB30D.Height = 54;
             RUSB30L.Width = 40; RUSB30L.Height = 54;
             RUSB30F.Width = 40; RUSB30F.Height = 54;
-            //RLAN典WIFI
+            //RLANUSB30
             Canvas.SetTop(RLANUSB30D, 127); Canvas.SetTop(RLANUSB30L, 127); Canvas.SetTop(RLANUSB30F, 127);
             Canvas.SetLeft(RLANUSB30D, 395); Canvas.SetLeft(RLANUSB30L, 395); Canvas.SetLeft(RLANUSB30F, 395);
             RLANUSB30D.Visibility = Visibility.Visible;
@@ -234,7 +234,7 @@ namespace ECO.Toolkit
             Canvas.SetTop(WIFID, 154); Canvas.SetTop(WIFIL, 154); Canvas.SetTop(WIFIF, 154);
             Canvas.SetLeft(WIFID, 345); Canvas.SetLeft(WIFIL, 345); Canvas.SetLeft(WIFIF, 345);
             WIFID.Visibility = Visibility.Visible;
-            //3rdC
+            //SYSFAN
             Canvas.SetTop(SYSFAN1D, 197); Canvas.SetTop(SYSFAN1L, 197); Canvas.SetTop(SYSFAN1F, 197);
             // SYSFAN1 sits at 304 across on this board, not at 29 like SYSFAN2 and SYSFAN3.
             Canvas.SetLeft(SYSFAN1D, 304); 

@@ -12,7 +12,7 @@ namespace ECO.Toolkit
     public partial class BlueFace : UserControl
     {
         /// <summary>
-        /// MS7914BTN
+        /// MS7914
         /// </summary>
         private void MS7914InitialItems() 
         {
@@ -23,7 +23,6 @@ namespace ECO.Toolkit
             Canvas.SetTop(BackControl, 192);
             Canvas.SetLeft(BackControl, 149);
 
-            //teablebtn
             Canvas.SetTop(USB31BF, 237);
             // USB31BF also gets an explicit size here. MS7918InitialItems never positions or sizes
             // USB31BF or RUSB30BF, so after a switch they keep the values last set in this method.

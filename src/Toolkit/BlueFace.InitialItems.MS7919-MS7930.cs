@@ -13,7 +13,7 @@ namespace ECO.Toolkit
         /// </summary>
         private void MS7919InitialItems()
         {
-            // BG resume
+            // BG
             BG.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/Image/MS7919/bg.png", UriKind.RelativeOrAbsolute));
             // Back control
             BackControl.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/Image/MS7919/back_show.png", UriKind.RelativeOrAbsolute));
@@ -151,7 +151,7 @@ namespace ECO.Toolkit
         /// </summary>
         private void MS7930InitialItems()
         {
-            // BG resume
+            // BG
             BG.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/Image/MS7930/bg.png", UriKind.RelativeOrAbsolute));
             // Back control
             BackControl.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/Image/MS7930/back_show.png", UriKind.RelativeOrAbsolute));
@@ -279,7 +279,7 @@ namespace ECO.Toolkit
         /// </summary>
         private void MS7921InitialItems()
         {
-            // BG resume
+            // BG
             BG.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/Image/MS7921/bg.png", UriKind.RelativeOrAbsolute));
             // Back control
             BackControl.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("pack://application:,,,/Image/MS7921/back_show.png", UriKind.RelativeOrAbsolute));
